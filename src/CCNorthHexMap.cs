@@ -2013,7 +2013,7 @@ public class CCNorthHexMap: HexMap
 				
 				// Level 1 maps to prefab index 0. A level of 0, or one above the list count,
 				// indexes out of range.
-				GameObject stackObject = Instantiate((GameObject) theStackPrefabList[currentHexLoc.level-1]);
+				GameObject stackObject = UnityEngine.Object.Instantiate((GameObject) theStackPrefabList[currentHexLoc.level-1]);
 				if (stackObject == null)
 				{
 					isError = true;
@@ -2028,7 +2028,7 @@ public class CCNorthHexMap: HexMap
 				
 				if (isError == false)
 				{
-					GameObject newHexObject = Instantiate(theHexagonPrefab);
+					GameObject newHexObject = UnityEngine.Object.Instantiate(theHexagonPrefab);
 					if (newHexObject == null)
 					{
 						isError = true;

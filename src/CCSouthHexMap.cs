@@ -2102,7 +2102,7 @@ public class CCSouthHexMap : HexMap
                 // Stack, check and instantiate.
                 // *** REALIZE that xOff is the zOff of POSITION, reflecting the MAPPING
                 // *** of the MAP DISPLAY PANEL to the 3D SPACE of the game board.
-                GameObject theStack = (GameObject)(Instantiate((GameObject)(theStackPrefabList[hexLoc.level-1])));
+                GameObject theStack = (GameObject)(UnityEngine.Object.Instantiate((GameObject)(theStackPrefabList[hexLoc.level-1])));
                 if (theStack == null)
                 {
                     result = true;
@@ -2120,7 +2120,7 @@ public class CCSouthHexMap : HexMap
                 // Hexagon, check and instantiate.
                 if (result == false)
                 {
-                    GameObject theHex = (GameObject)(Instantiate(theHexagonPrefab));
+                    GameObject theHex = (GameObject)(UnityEngine.Object.Instantiate(theHexagonPrefab));
                     if (theHex == null)
                     {
                         result = true;

@@ -994,7 +994,7 @@ public class NMHexMap : HexMap
                 zLoc += mapXOffset;
 
                 // Create Stack
-                GameObject aStackGameObject = Instantiate((GameObject)(theStackPrefabList[(aHexLocation.level - 1)]));
+                GameObject aStackGameObject = UnityEngine.Object.Instantiate((GameObject)(theStackPrefabList[(aHexLocation.level - 1)]));
                 if (aStackGameObject == null)
                 {
                     errorOccurred = true;
@@ -1011,7 +1011,7 @@ public class NMHexMap : HexMap
                 // Create Hexagon
                 if (!errorOccurred)
                 {
-                    GameObject aGameObject = Instantiate(theHexagonPrefab);
+                    GameObject aGameObject = UnityEngine.Object.Instantiate(theHexagonPrefab);
                     if (aGameObject == null)
                     {
                         errorOccurred = true;

@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// generic instantiations they force would never reach the ahead-of-time compiler.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub pairs a direct use of one operator with a StaticFunctionInvoker closed over

@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 /// the others. Dropping every stub that covers one operator can let it be stripped, and graphs that
 /// use it would then fail in ahead-of-time builds.
 /// </summary>
-[UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own Preserve attribute because nothing in the game calls these

@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// carries the attribute as well, so that its body survives and, with it, the operator call and
     /// the generic invoker it refers to.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Mesh_op_Inequality()
