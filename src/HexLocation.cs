@@ -827,8 +827,8 @@ public class HexLocation {
                             break;
                         }
                     }
-                    if (testhitInfo.intersectResult.intersectType == (int)LineSegmentIntersectResult.IntersectResultType.intersectGlance) {
-                        // A glance walks only to the hex across that face.
+                    if (testhitInfo.intersectResult.intersectType == (int)LineSegmentIntersectResult.IntersectResultType.intersectGlance || testhitInfo.intersectResult.intersectType == (int)LineSegmentIntersectResult.IntersectResultType.intersectHex_1H || testhitInfo.intersectResult.intersectType == (int)LineSegmentIntersectResult.IntersectResultType.intersectHex_2H) {
+                        // A glance, or a face of a pair at a vertex, walks only to the hex across that face.
                         arrayRelatedHexLocations.Add(testhitInfo.hexLoc.adjHexLocList[testhitInfo.hexFace-1]);
                     }
                 }

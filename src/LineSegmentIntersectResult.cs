@@ -12,6 +12,23 @@ public class LineSegmentIntersectResult
     public const int IntersectType_overlap = 3;
     public const int IntersectType_none = 4;
 
+    /// <summary>
+    /// The same codes as the IntersectType constants, as seen by a hex side: a hit inside the side
+    /// is a glance, a hit on its coordA an exit, on its coordB an entry, and an overlap runs along
+    /// the side. Hex_1H and Hex_2H mark the earlier and later face of a pair that meet at a vertex
+    /// the line passes through or along.
+    /// </summary>
+    public enum IntersectResultType
+    {
+        intersectGlance = 0,
+        intersectExit = 1,
+        intersectEntry = 2,
+        intersectInHex = 3,
+        noIntersect = 4,
+        intersectHex_1H = 5,
+        intersectHex_2H = 6
+    }
+
     public LineSegment intersectingLineSegment;
     public LineSegment intersectedLineSegment;
 

@@ -136,18 +136,24 @@ namespace UnityEngine
         {
             get
             {
-                Vector3 f = this * Vector3.forward, u = this * Vector3.up, r = this * Vector3.right;
-                float pitch = (float)System.Math.Asin(System.Math.Clamp(-f.y, -1f, 1f));
-                float yaw, roll;
-                if (System.Math.Cos(pitch) < 1e-5)
+                // The columns of the rotation matrix: right (m00, m10, m20), up (m01, m11, m21) and
+                // forward (m02, m12, m22). R = Ry(yaw) Rx(pitch) Rz(roll) gives forward.y = -sin(pitch).
+                double m00 = 1 - 2.0 * (y * y + z * z), m10 = 2.0 * (x * y + w * z), m20 = 2.0 * (x * z - w * y);
+                double m11 = 1 - 2.0 * (x * x + z * z), m02 = 2.0 * (x * z + w * y), m12 = 2.0 * (y * z - w * x);
+                double m22 = 1 - 2.0 * (x * x + y * y);
+                double cosPitch = System.Math.Sqrt(m02 * m02 + m22 * m22);
+                double pitch, yaw, roll = 0;
+                if (cosPitch < 1e-3)
                 {
-                    roll = 0f;
-                    yaw = (float)System.Math.Atan2(-r.z, r.x);
+                    // Looking straight up or down: yaw and roll turn about the same axis, so roll is 0.
+                    pitch = m12 < 0 ? System.Math.PI / 2 : -System.Math.PI / 2;
+                    yaw = System.Math.Atan2(-m20, m00);
                 }
                 else
                 {
-                    roll = (float)System.Math.Atan2(r.y, u.y);
-                    yaw = (float)System.Math.Atan2(f.x, f.z);
+                    pitch = System.Math.Atan2(-m12, cosPitch);
+                    yaw = System.Math.Atan2(m02, m22);
+                    roll = System.Math.Atan2(m10, m11);
                 }
                 return new Vector3(Mathf.Deg360(pitch), Mathf.Deg360(yaw), Mathf.Deg360(roll));
             }
@@ -167,11 +173,10 @@ namespace UnityEngine
 
         internal static float Rad(float deg) => (float)(deg * System.Math.PI / 180.0);
 
-        internal static float Deg360(float rad)
+        internal static float Deg360(double rad)
         {
-            float deg = (float)(rad * 180.0 / System.Math.PI);
-            deg = (float)System.Math.Round(deg, 3);
-            return deg < 0f ? deg + 360f : (deg >= 360f ? deg - 360f : deg);
+            double deg = System.Math.Round(rad * 180.0 / System.Math.PI, 3);
+            return (float)(deg < 0 ? deg + 360 : (deg >= 360 ? deg - 360 : deg));
         }
     }
 
