@@ -33,6 +33,9 @@ public partial class Host
         }
         PlayerLoop.Clear();
         sceneName = name;
+        map = null;
+        cameraControl = null;
+        dropdownSample = null;
         if (name == "Title")
         {
             BuildTitle();
