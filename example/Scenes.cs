@@ -17,7 +17,7 @@ public partial class Host
     {
         { "Kernstown", typeof(MapK) }, { "Kernstown2", typeof(Map2K) }, { "NewMarket", typeof(MapNM) },
         { "PortRepublic", typeof(MapPR) }, { "CrossKeys", typeof(MapCK) }, { "Winchester", typeof(Map1W) },
-        { "FishersHill", typeof(MapFH) }, { "Winchester3", typeof(Map3W) },
+        { "FishersHill", typeof(MapFH) }, { "Winchester3", typeof(Map3W) }, { "CedarCreek", typeof(MapCC) },
     };
 
     public Map map;
