@@ -186,6 +186,8 @@ public partial class Host
             output.WriteLine(((Label)main.Q(label)).text);
         }
         output.WriteLine("movement panel: " + (main.Q("BasicMovementPanel").visible ? "open" : "closed"));
+        VisualElement coord = cameraControl.coordTextUIDoc.rootVisualElement;
+        output.WriteLine("coordinate check: " + (!coord.Q("StateBox").visible ? "-" : coord.Q("ImageExclaim").visible ? "exclaim" : "tick"));
         output.WriteLine("camera base: " + Pose(cameraControl.camBase.transform));
         output.WriteLine("camera: " + Pose(cameraControl.gameObject.transform));
         foreach (string marker in new[] { "SourceMarker", "TargetMarker" })

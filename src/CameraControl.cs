@@ -342,6 +342,16 @@ public class CameraControl : MonoBehaviour
          {
             b.RegisterCallback<ClickEvent>(OnUIStrafeClicked);
          }
+         b = root.Q("ButtonTilt") as Button;
+         if (b != null)
+         {
+            b.RegisterCallback<ClickEvent>(OnUITiltClicked);
+         }
+         b = root.Q("ButtonLevelOff") as Button;
+         if (b != null)
+         {
+            b.RegisterCallback<ClickEvent>(OnUILevelOffClicked);
+         }
          // Highlights Move as the current mode, matching the flyMode_Move set above.
          SetModeButton("ButtonMove");
          b = root.Q("ButtonSlide") as Button;
