@@ -196,7 +196,7 @@ public partial class Host
             output.WriteLine(marker + ": " + (obj == null ? "-" : HexAt(obj.transform.position)?.GetHexID()));
         }
         output.WriteLine("overlays: " + CountActive("LOSClearHexagon") + " clear, " + CountActive("LOSBlockedHexagon") + " blocked");
-        output.WriteLine("orbit " + (cameraControl.IsEnabledVisualElement(cameraControl.mainUIDoc, "ButtonOrbit") ? "enabled" : "disabled") +
+        output.WriteLine("buttons: orbit " + (cameraControl.IsEnabledVisualElement(cameraControl.mainUIDoc, "ButtonOrbit") ? "enabled" : "disabled") +
             ", calc LOS " + (cameraControl.IsEnabledVisualElement(cameraControl.mainUIDoc, "ButtonCalcLOS") ? "enabled" : "disabled"));
         output.WriteLine("crest check: " + (main.Q("ButtonCrest").style.backgroundImage.value.texture == noCrestTexture ? "off" : "on"));
     }

@@ -63,8 +63,9 @@ namespace UnityEngine
         {
             float dt = 1f / (Application.targetFrameRate > 0 ? Application.targetFrameRate : 60);
             Time.deltaTime = dt;
-            Time.time += dt;
-            Time.unscaledTime += dt;
+            Time.clock += dt;
+            // Rounded, so that a hundred frames of 0.01 make a whole second.
+            Time.time = Time.unscaledTime = (float)Math.Round(Time.clock, 6);
             StartAll();
             foreach (MonoBehaviour mb in Behaviours())
             {
@@ -83,6 +84,8 @@ namespace UnityEngine
 
     public static class Time
     {
+        internal static double clock;
+
         public static float deltaTime { get; internal set; }
         public static float time { get; internal set; }
         public static float unscaledTime { get; internal set; }

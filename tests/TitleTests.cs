@@ -1,48 +1,43 @@
-using System.IO;
 using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class TitleTests
 {
-    static (Host, StringWriter) StartTitle()
-    {
-        StringWriter output = new StringWriter();
-        Host host = new Host(output);
-        UnityEngine.Application.quitRequested = false;
-        host.LoadScene("Title");
-        return (host, output);
-    }
-
     [Fact]
-    public void PanelsOpenAndCloseThroughTheirButtons()
+    public void EachBattleButtonLoadsItsSceneAndBuildsTheBoard()
     {
-        var (host, output) = StartTitle();
-        foreach (string panel in new[] { "Help", "About", "EULA" })
+        string[,] battles =
         {
-            host.Execute("click Button" + panel);
-            host.Execute("show");
-            Assert.EndsWith("panels: Title, " + panel, output.ToString().TrimEnd());
-            host.Execute("click ButtonClose");
-            host.Execute("show");
-            Assert.EndsWith("panels: Title", output.ToString().TrimEnd());
+            { "ButtonKernstown", "Kernstown" }, { "Button2ndKernstown", "Kernstown2" }, { "ButtonNewMarket", "NewMarket" },
+            { "ButtonPortRepublic", "PortRepublic" }, { "ButtonCrossKeys", "CrossKeys" }, { "Button1stWinchester", "Winchester" },
+            { "ButtonFishersHill", "FishersHill" }, { "Button3rdWinchester", "Winchester3" }, { "ButtonCedarCreek", "CedarCreek" },
+        };
+        for (int i = 0; i < battles.GetLength(0); i++)
+        {
+            Play play = new Play("Title");
+            play.Do("click " + battles[i, 0]);
+            Assert.Equal(battles[i, 1], play.host.sceneName);
+            Assert.True(int.Parse(play.Show("hexes")) > 800);
+            // Start went Home: the camera base stands 80 above the board's centre hex.
+            UnityEngine.Vector3 centre = play.host.map.GetCentreHexFaceInterface().HexCentrePos();
+            Assert.Equal(centre.y + 80f, play.host.cameraControl.camBase.transform.position.y, 3);
         }
     }
 
     [Fact]
-    public void BattleButtonAsksForItsScene()
+    public void PanelsOpenAndCloseAndExitQuits()
     {
-        var (host, output) = StartTitle();
-        host.Execute("click ButtonCedarCreek");
-        Assert.Contains("CedarCreek", output.ToString());
-    }
-
-    [Fact]
-    public void ExitQuits()
-    {
-        var (host, output) = StartTitle();
-        host.Execute("click ButtonExit");
-        Assert.True(host.quit);
+        Play play = new Play("Title");
+        foreach (string panel in new[] { "Help", "About", "EULA" })
+        {
+            play.Do("click Button" + panel);
+            Assert.Equal("Title, " + panel, play.Show("panels"));
+            play.Do("click ButtonClose");
+            Assert.Equal("Title", play.Show("panels"));
+        }
+        // A button under a hidden panel takes no click.
+        Assert.Contains("no visible element", play.Do("click ButtonClose"));
+        play.Do("click ButtonExit");
+        Assert.True(play.host.quit);
         UnityEngine.Application.quitRequested = false;
     }
 }
