@@ -532,16 +532,22 @@ public class LOSHitInfo
     }
 
     /// <summary>
-    /// The ridge on the border between two chain hexes, in level steps; where the first is one of
-    /// a flanking pair, the lower of the two ridges, since the pair only blocks as a whole.
+    /// The ridge on the border between two chain hexes, in level steps. Where either is one of a
+    /// flanking pair, the lowest of the ridges the pair meets, since the pair only blocks as a
+    /// whole.
     /// </summary>
-    private static int CalcRidgeHeight(HexLocation theHexLoc, HexLocation thePartnerHexLoc, HexLocation theNextHexLoc)
+    private static int CalcRidgeHeight(HexLocation theHexLoc, HexLocation thePartnerHexLoc,
+        HexLocation theNextHexLoc, HexLocation theNextPartnerHexLoc)
     {
         int ridgeHeight = theHexLoc.GetRidgeForDestLoc(theNextHexLoc);
 
         if (thePartnerHexLoc != null && thePartnerHexLoc.adjHexLocList != null)
         {
             ridgeHeight = System.Math.Min(ridgeHeight, thePartnerHexLoc.GetRidgeForDestLoc(theNextHexLoc));
+        }
+        if (theNextPartnerHexLoc != null)
+        {
+            ridgeHeight = System.Math.Min(ridgeHeight, theHexLoc.GetRidgeForDestLoc(theNextPartnerHexLoc));
         }
 
         return ridgeHeight;
@@ -571,11 +577,13 @@ public class LOSHitInfo
 
             if (index + 1 < theLastIndex)
             {
-                HexLocation nextHexLoc = (HexLocation)theHexLocChainList[index + 1];
+                HexLocation nextHexLoc = null;
+                HexLocation nextPartnerHexLoc = null;
+                GetHexLocFromChainAtIndex(theHexLocChainList, index + 1, theHitInfoList, out nextHexLoc, out nextPartnerHexLoc, out singleFaceFlag, out vLOSFaceNo);
                 Vector2 hexCoord = HexLocCentre(hexLoc1);
                 Vector2 nextCoord = HexLocCentre(nextHexLoc);
                 Vector2 borderCoord = new Vector2((hexCoord.x + nextCoord.x) / 2.0f, (hexCoord.y + nextCoord.y) / 2.0f);
-                if (CalcRidgeHeight(hexLoc1, hexLoc2, nextHexLoc) > CalcLineHeight(firstHexLoc, lastHexLoc, borderCoord))
+                if (CalcRidgeHeight(hexLoc1, hexLoc2, nextHexLoc, nextPartnerHexLoc) > CalcLineHeight(firstHexLoc, lastHexLoc, borderCoord))
                 {
                     losResult = LOSAnalysisResult.MakeBlockedLOSAnalysisResult(LOSAnalysisResult.losStatus_blocked,
                         hexLoc1, "Ridge at hex " + hexLoc1.GetHexID());

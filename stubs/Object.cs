@@ -305,25 +305,11 @@ namespace UnityEngine
                 Vector3.From(System.Numerics.Vector3.Transform((value - parent.position).Num, System.Numerics.Quaternion.Inverse(parent.rotation.Num)));
         }
 
-        public Vector3 localPosition
-        {
-            get => localPos;
-            set => localPos = value;
-        }
-
-        public Quaternion localRotation
-        {
-            get => localRot;
-            set => localRot = value;
-        }
-
         public Vector3 eulerAngles
         {
             get => rotation.eulerAngles;
             set => rotation = Quaternion.Euler(value.x, value.y, value.z);
         }
-
-        public Vector3 localEulerAngles => localRot.eulerAngles;
 
         public Vector3 forward => rotation * Vector3.forward;
 

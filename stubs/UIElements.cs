@@ -25,7 +25,6 @@ namespace UnityEngine.UIElements
     {
         public PropagationPhase propagationPhase { get; internal set; }
         public IEventHandler currentTarget { get; internal set; }
-        public IEventHandler target { get; internal set; }
     }
 
     public class ClickEvent : EventBase
@@ -126,10 +125,10 @@ namespace UnityEngine.UIElements
         /// <summary>Sends a click: AtTarget to this element, then TargetAndBubbleUp from it to the root.</summary>
         public void SendClick()
         {
-            Handle(new ClickEvent { propagationPhase = PropagationPhase.AtTarget, target = this, currentTarget = this });
+            Handle(new ClickEvent { propagationPhase = PropagationPhase.AtTarget, currentTarget = this });
             for (VisualElement e = this; e != null; e = e.parent)
             {
-                e.Handle(new ClickEvent { propagationPhase = PropagationPhase.TargetAndBubbleUp, target = this, currentTarget = e });
+                e.Handle(new ClickEvent { propagationPhase = PropagationPhase.TargetAndBubbleUp, currentTarget = e });
             }
         }
     }
