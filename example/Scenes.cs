@@ -22,8 +22,6 @@ public partial class Host
 
     public Map map;
     public CameraControl cameraControl;
-    GameObject sourceMarker;
-    GameObject targetMarker;
     Texture2D noCrestTexture;
     DropdownSample dropdownSample;
 
