@@ -243,9 +243,7 @@ public class LOSHitInfo
         else if (theHitInfoList != null && theHitInfoList.Count > 0)
         {
             LineSegment losLine = ((LOSHitInfo)theHitInfoList[0]).intersectResult.intersectingLineSegment;
-            Vector2 lineDir = new Vector2(losLine.coordB.x - losLine.coordA.x, losLine.coordB.y - losLine.coordA.y);
-            float lineLength = Mathf.Sqrt(lineDir.x * lineDir.x + lineDir.y * lineDir.y);
-            lineDir = new Vector2(lineDir.x / lineLength, lineDir.y / lineLength);
+            Vector2 lineDir = CalcLineDir(losLine.coordA, losLine.coordB);
 
             ArrayList hitHexLocList = new ArrayList();
             for (int index = 0; index < theHitInfoList.Count; index++)
@@ -333,6 +331,13 @@ public class LOSHitInfo
     private static float CalcDistAlongLine(Vector2 theLineStart, Vector2 theLineDir, Vector2 theCoord)
     {
         return (theCoord.x - theLineStart.x) * theLineDir.x + (theCoord.y - theLineStart.y) * theLineDir.y;
+    }
+
+    private static Vector2 CalcLineDir(Vector2 theCoordA, Vector2 theCoordB)
+    {
+        float length = CalcDist(theCoordA, theCoordB);
+
+        return new Vector2((theCoordB.x - theCoordA.x) / length, (theCoordB.y - theCoordA.y) / length);
     }
 
     private static float CalcDist(Vector2 theCoordA, Vector2 theCoordB)
@@ -453,7 +458,7 @@ public class LOSHitInfo
         Vector2 firstCoord = HexLocCentre(theFirstHexLoc);
         Vector2 lastCoord = HexLocCentre(theLastHexLoc);
         float length = CalcDist(firstCoord, lastCoord);
-        Vector2 lineDir = new Vector2((lastCoord.x - firstCoord.x) / length, (lastCoord.y - firstCoord.y) / length);
+        Vector2 lineDir = CalcLineDir(firstCoord, lastCoord);
         float fraction = System.Math.Clamp(CalcDistAlongLine(firstCoord, lineDir, theCoord) / length, 0.0f, 1.0f);
 
         return CalcEyeHeight(theFirstHexLoc) + fraction * (CalcEyeHeight(theLastHexLoc) - CalcEyeHeight(theFirstHexLoc));
@@ -708,10 +713,7 @@ public class LOSHitInfo
         int lastIndex = theHexLocChainList.Count - 1;
         HexLocation crestHexLoc = (HexLocation)theHexLocChainList[theCrestDirection ? theCrestDepth : lastIndex - theCrestDepth];
         HexLocation lowHexLoc = (HexLocation)theHexLocChainList[theCrestDirection ? lastIndex : 0];
-        float dx = theLOSLine.coordB.x - theLOSLine.coordA.x;
-        float dy = theLOSLine.coordB.y - theLOSLine.coordA.y;
-        float length = Mathf.Sqrt(dx * dx + dy * dy);
-        Vector2 lineDir = new Vector2(dx / length, dy / length);
+        Vector2 lineDir = CalcLineDir(theLOSLine.coordA, theLOSLine.coordB);
         float crestDist = CalcDistAlongLine(theLOSLine.coordA, lineDir, HexLocCentre(crestHexLoc));
         float lowDist = CalcDistAlongLine(theLOSLine.coordA, lineDir, HexLocCentre(lowHexLoc));
 

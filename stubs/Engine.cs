@@ -25,7 +25,7 @@ namespace UnityEngine
         {
             objects.Clear();
             awake = false;
-            Input.Release();
+            Input.EndFrame();
         }
 
         internal static void Awaken(MonoBehaviour mb)
@@ -119,11 +119,6 @@ namespace UnityEngine
         {
             down = false;
             up = false;
-        }
-
-        internal static void Release()
-        {
-            EndFrame();
         }
     }
 
