@@ -235,10 +235,15 @@ public class LineSegment
 
                 if (theIntersectingLineSegment.lineEqua.lineType != LineEquation.LineType_normal)
                 {
-                    // Only the other line is checked for being vertical. If this line is vertical
-                    // and the other is not, CalcY returns 0, which gives a wrong point.
+                    // The other line is vertical, so x is its constant and y comes from this line.
                     interSectCoordX = theIntersectingLineSegment.lineEqua.c;
                     interSectCoordY = lineEqua.CalcY(interSectCoordX);
+                }
+                else if (lineEqua.lineType != LineEquation.LineType_normal)
+                {
+                    // This line is vertical, so x is its constant and y comes from the other line.
+                    interSectCoordX = lineEqua.c;
+                    interSectCoordY = theIntersectingLineSegment.lineEqua.CalcY(interSectCoordX);
                 }
                 else
                 {
