@@ -215,13 +215,16 @@ public class Map2K : Map
             // Find the relative locations of the joining hexes of the two maps
             // and set the offsets of the W map so the two maps join up
             float origXOffset = 0.0f, origYOffset = 0.0f;
-            // Both calls overwrite error, so a failure from the first call is lost if the second
-            // succeeds. Hex K 27,1 is the anchor on sheet K, and W1 18,26 is its partner on the W
+            // The second call runs only if the first succeeded, so a failure from the first call
+            // is kept. Hex K 27,1 is the anchor on sheet K, and W1 18,26 is its partner on the W
             // sheet.
             error = theKHexMap.CalcRelativeCoordForHex(27, 1, ref origXOffset, ref origYOffset);
 
             float joinXOffset = 0.0f, joinYOffset = 0.0f;
-            error = theW1HexMap.CalcRelativeCoordForHex(18, 26, ref joinXOffset, ref joinYOffset);
+            if (!error)
+            {
+                error = theW1HexMap.CalcRelativeCoordForHex(18, 26, ref joinXOffset, ref joinYOffset);
+            }
 
             // Axes are crossed on purpose. mapXOffset takes the Y difference and mapZOffset takes
             // the X difference. This matches how Generate3DMap adds mapXOffset to the Y-derived
