@@ -511,6 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Vector2_op_UnaryNegation()
         {
             UnityEngine.Vector2 arg0 = default;
+            _ = -arg0;
             StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2> invoker0 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(null);
             invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
