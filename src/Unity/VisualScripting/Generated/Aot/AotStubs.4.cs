@@ -49,6 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Unary negation has one operand, so the invoker takes two type arguments, the input
 			// and the result, rather than three.
 			UnityEngine.Vector3 a = default(UnityEngine.Vector3);
+			_ = -a;
 			StaticFunctionInvoker<UnityEngine.Vector3,UnityEngine.Vector3> newfunc = new StaticFunctionInvoker<UnityEngine.Vector3,UnityEngine.Vector3>(null);
 			newfunc.Invoke(null,a);
 			newfunc.Invoke(null);
@@ -334,6 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{		
 			UnityEngine.Vector4 a = default(UnityEngine.Vector4);
+			_ = -a;
 			StaticFunctionInvoker<UnityEngine.Vector4,UnityEngine.Vector4> newfunc = new StaticFunctionInvoker<UnityEngine.Vector4,UnityEngine.Vector4>(null);
 			newfunc.Invoke(null,a);
 			newfunc.Invoke(null);
