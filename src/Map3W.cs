@@ -125,11 +125,14 @@ public class Map3W : Map
             float hex1ZCoord = 0f;
             // Northern hex 30,34 and southern hex 30,1 meet at the seam. The north sheet is
             // shifted by the gap between them, so both land on the same world point. The second
-            // call overwrites the result of the first, so a failure in the first is lost.
+            // call runs only if the first succeeded, so a failure in the first is kept.
             ErrorOccurred = northHexMap.CalcRelativeCoordForHex(30, 34, ref hex1XCoord, ref hex1ZCoord);
             float hex2XCoord = 0f;
             float hex2ZCoord = 0f;
-            ErrorOccurred = southHexMap.CalcRelativeCoordForHex(30, 1, ref hex2XCoord, ref hex2ZCoord);
+            if (ErrorOccurred == false)
+            {
+                ErrorOccurred = southHexMap.CalcRelativeCoordForHex(30, 1, ref hex2XCoord, ref hex2ZCoord);
+            }
             // The X offset is taken from the Z difference and the Z offset from the X difference.
             // This only works if the coordinate call returns its axes in that order, so check it
             // before swapping either pair.

@@ -151,7 +151,10 @@ public class MapCC : Map
             ErrorOccurred = northHexMap.CalcRelativeCoordForHex(30, 34, ref hex1XCoord, ref hex1ZCoord);
             float hex2XCoord = 0f;
             float hex2ZCoord = 0f;
-            ErrorOccurred = southHexMap.CalcRelativeCoordForHex(30, 1, ref hex2XCoord, ref hex2ZCoord);
+            if (ErrorOccurred == false)
+            {
+                ErrorOccurred = southHexMap.CalcRelativeCoordForHex(30, 1, ref hex2XCoord, ref hex2ZCoord);
+            }
             northHexMap.mapXOffset = hex2ZCoord - hex1ZCoord;
             northHexMap.mapZOffset = hex2XCoord - hex1XCoord;
             join2HexMap.mapXOffset = southHexMap.mapXOffset;
