@@ -148,7 +148,7 @@ public class CCJoin2HexMap : HexMap
 				UnityEngine.GameObject tempStack;
 				// Levels are 1-based, so level 1 takes the first stack prefab. Every level made in
 				// Initialise must be from 1 to the prefab list's count.
-				tempStack = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.GameObject)theStackPrefabList[curHexLoc.level - 1]);
+				tempStack = UnityEngine.Object.Instantiate((UnityEngine.GameObject)theStackPrefabList[curHexLoc.level - 1]);
 				if(tempStack == null)
 				{
 					result = true;
@@ -163,7 +163,7 @@ public class CCJoin2HexMap : HexMap
 				}
 				if(result == false)
 				{
-					UnityEngine.GameObject tempHexLayer = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(theHexagonPrefab);
+					UnityEngine.GameObject tempHexLayer = UnityEngine.Object.Instantiate(theHexagonPrefab);
 					if(tempHexLayer == null)
 					{
 						result = true;

@@ -29,10 +29,10 @@ public class CCNorthHexMap: HexMap
 		refHexAXPixelsOffsetOriginal = 3363;
 		refHexAYPixelsOffsetOriginal = 2072;
 		// Columns are 6.0 world units apart, so A sits at 6 * (30 - 1) = 174.
-		refHexAXOffset = (6.0f * (float) (refHexAColumn - 1));
+		refHexAXOffset = (6.0f * (refHexAColumn - 1));
 		// Rows are 6.93 units apart. The extra 3.465 is half a row, the shift for A's column
 		// parity: 6.93 * 15 + 3.465 = 107.415.
-		refHexAYOffset = (6.93f * (float) (refHexARow - 1) + 3.465f);
+		refHexAYOffset = (6.93f * (refHexARow - 1) + 3.465f);
 		
 		// Hex B is A's right-hand neighbour on the same row. Only the B - A differences are used,
 		// giving the column pitch.
@@ -42,8 +42,8 @@ public class CCNorthHexMap: HexMap
 		refHexBXPixelsOffsetOriginal = (float) 3474.9;
 		refHexBYPixelsOffsetOriginal = 2007;
 		// 6 * (31 - 1) = 180, so refHexBXOffset - refHexAXOffset = 6 world units per column.
-		refHexBXOffset = (6.0f * (float) (refHexBColumn - 1));
-		refHexBYOffset = (6.93f * (float) (refHexBRow - 1));
+		refHexBXOffset = (6.0f * (refHexBColumn - 1));
+		refHexBYOffset = (6.93f * (refHexBRow - 1));
 		
 		// This must match the 6.93 row pitch used in refHexAYOffset. Otherwise hexes far from A
 		// drift away from the printed map.

@@ -2102,7 +2102,7 @@ public class CCSouthHexMap : HexMap
                 // Stack, check and instantiate.
                 // *** REALIZE that xOff is the zOff of POSITION, reflecting the MAPPING
                 // *** of the MAP DISPLAY PANEL to the 3D SPACE of the game board.
-                GameObject theStack = (GameObject)(UnityEngine.Object.Instantiate((GameObject)(theStackPrefabList[hexLoc.level-1])));
+                GameObject theStack = UnityEngine.Object.Instantiate((GameObject)(theStackPrefabList[hexLoc.level-1]));
                 if (theStack == null)
                 {
                     result = true;
@@ -2120,7 +2120,7 @@ public class CCSouthHexMap : HexMap
                 // Hexagon, check and instantiate.
                 if (result == false)
                 {
-                    GameObject theHex = (GameObject)(UnityEngine.Object.Instantiate(theHexagonPrefab));
+                    GameObject theHex = UnityEngine.Object.Instantiate(theHexagonPrefab);
                     if (theHex == null)
                     {
                         result = true;
@@ -2194,7 +2194,7 @@ public class CCSouthHexMap : HexMap
                             // Offset for centered position in hexagon texture, considered the lower-left corner.
                             // This gets computed exactly the same as routine StackManager.CalcHexMapCenterXFromPixelsOffset()
                             theXPixelsOff = refHexAXPixelsOffsetOriginal + (relativeColumn * (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal));
-                            theYPixelsOff = (float)refHexAYPixelsOffsetOriginal + (relativeRow * refHexHeightPixelsOriginal) + tempYOff;
+                            theYPixelsOff = refHexAYPixelsOffsetOriginal + (relativeRow * refHexHeightPixelsOriginal) + tempYOff;
                             // V is flipped because the image's Y runs downward. For hex A: u =
                             // 3363/6800 ≈ 0.4946 and v = (4265 - 1930)/4265 ≈ 0.5475.
                             uvArray[3] = new Vector2(theXPixelsOff / (mapPixelsXOriginal), (mapPixelsYOriginal - theYPixelsOff) / mapPixelsYOriginal);

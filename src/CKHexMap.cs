@@ -1082,7 +1082,7 @@ public class CKHexMap : HexMap
                // between 1 and the list's size or the indexer throws. The levels in Initialise run
                // from 2 to 12, so the list needs at least 12 entries, with entry n - 1 holding the
                // stack for level n.
-               GameObject stackObject = (GameObject) UnityEngine.Object.Instantiate(((GameObject) theStackPrefabList[hexLoc.level - 1]));
+               GameObject stackObject = UnityEngine.Object.Instantiate(((GameObject) theStackPrefabList[hexLoc.level - 1]));
 
                if (stackObject == null)
                {
@@ -1102,7 +1102,7 @@ public class CKHexMap : HexMap
 
                if (!flag)
                {
-                  GameObject attackHex = (GameObject) UnityEngine.Object.Instantiate(theHexagonPrefab);
+                  GameObject attackHex = UnityEngine.Object.Instantiate(theHexagonPrefab);
 
                   if (attackHex == null)
                   {

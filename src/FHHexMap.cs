@@ -2020,8 +2020,8 @@ public class FHHexMap:HexMap
                 // the role of the pixel reference's top-left corner, so the centre lies a third of
                 // a step further on. Column 30, row 16 lands at (176, 110.88), column 1, row 1 at
                 // (2, 3.465), and column 2, row 1 at (8, 6.93).
-                coordX=refHexAXOffset+((float)xdiff*(refHexBXOffset-refHexAXOffset));
-                coordY=refHexAYOffset+((float)ydiff*refHexHeight)+yOffset;
+                coordX=refHexAXOffset+(xdiff*(refHexBXOffset-refHexAXOffset));
+                coordY=refHexAYOffset+(ydiff*refHexHeight)+yOffset;
                 // The half row added here turns the corner position into the centre along the row
                 // axis.
                 coordX+=(refHexBXOffset-refHexAXOffset)/3;
@@ -2124,19 +2124,19 @@ public class FHHexMap:HexMap
                             // A by 111.9 pixels per column (3474.9 minus 3363) and 128.8 pixels
                             // per row. Column 31, row 16 gives x 3474.9 and y 2069 − 64.4 =
                             // 2004.6, within a pixel of reference hex B's stored 2004.
-                            pixelCoordX=(float)refHexAXPixelsOffsetOriginal+((float)xdiff*((float)refHexBXPixelsOffsetOriginal-(float)refHexAXPixelsOffsetOriginal));
+                            pixelCoordX=refHexAXPixelsOffsetOriginal+(xdiff*(refHexBXPixelsOffsetOriginal-refHexAXPixelsOffsetOriginal));
                             // Row steps use refHexHeightPixelsOriginal, so the pixel row height
                             // and the world row height 6.93 describe the same hex. At 6.93/128.8 ≈
                             // 0.0538 world units per pixel, this is close to the column ratio
                             // 6.0/111.9 ≈ 0.0536.
-                            pixelCoordY=(float)refHexAYPixelsOffsetOriginal+((float)ydiff*refHexHeightPixelsOriginal)+yPixelOffset;
+                            pixelCoordY=refHexAYPixelsOffsetOriginal+(ydiff*refHexHeightPixelsOriginal)+yPixelOffset;
                             // Image pixel rows count down from the top, while texture v counts up
                             // from the bottom, hence mapPixelsYOriginal minus the pixel y. Both
                             // axes are divided by the original image size (6800 by 4400), so the
                             // UVs are fractions of the whole image and do not depend on the size
                             // the texture is stored at. Reference hex A gives u = 3363/6800 ≈
                             // 0.4946 and v = 2331/4400 ≈ 0.5298.
-                            uvCoordsArray[3]=new Vector2(pixelCoordX/mapPixelsXOriginal,((float)mapPixelsYOriginal-pixelCoordY)/mapPixelsYOriginal);
+                            uvCoordsArray[3]=new Vector2(pixelCoordX/mapPixelsXOriginal,(mapPixelsYOriginal-pixelCoordY)/mapPixelsYOriginal);
 
                             // The six entries trace a flat-topped hexagon around that corner. With
                             // s the 111.9-pixel column step and h the 128.8-pixel row height, the
@@ -2146,32 +2146,32 @@ public class FHHexMap:HexMap
                             // world position above.
                             coordXPlus=(pixelCoordX+((float)(refHexBXPixelsOffsetOriginal-refHexAXPixelsOffsetOriginal)*2/3));
                             coordYPlus=(pixelCoordY);
-                            uvCoordsArray[0]=new Vector2(coordXPlus/mapPixelsXOriginal,((float)mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
+                            uvCoordsArray[0]=new Vector2(coordXPlus/mapPixelsXOriginal,(mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
 
                             // This vertex is one full column step right and half a row down, the
                             // right-hand point of the hexagon.
                             coordXPlus=(pixelCoordX+((float)(refHexBXPixelsOffsetOriginal-refHexAXPixelsOffsetOriginal)));
                             coordYPlus=(pixelCoordY+refHexHeightPixelsOriginal/2);
-                            uvCoordsArray[1]=new Vector2(coordXPlus/mapPixelsXOriginal,((float)mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
+                            uvCoordsArray[1]=new Vector2(coordXPlus/mapPixelsXOriginal,(mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
 
                             // This vertex is the right end of the bottom edge, two thirds of a
                             // step right and one row down.
                             coordXPlus=(pixelCoordX+((float)(refHexBXPixelsOffsetOriginal-refHexAXPixelsOffsetOriginal)*2/3));
                             coordYPlus=(pixelCoordY+refHexHeightPixelsOriginal);
-                            uvCoordsArray[2]=new Vector2(coordXPlus/mapPixelsXOriginal,((float)mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
+                            uvCoordsArray[2]=new Vector2(coordXPlus/mapPixelsXOriginal,(mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
 
                             // This vertex is the left end of the bottom edge, directly below the
                             // reference corner.
                             coordXPlus=(pixelCoordX+0);
                             coordYPlus=(pixelCoordY+refHexHeightPixelsOriginal);
-                            uvCoordsArray[4]=new Vector2(coordXPlus/mapPixelsXOriginal,((float)mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
+                            uvCoordsArray[4]=new Vector2(coordXPlus/mapPixelsXOriginal,(mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
 
                             // This vertex is the left-hand point, a third of a step left of the
                             // corner and half a row down. It is the only corner that reaches into
                             // the previous column's strip of the image.
                             coordXPlus=(pixelCoordX-((float)(refHexBXPixelsOffsetOriginal-refHexAXPixelsOffsetOriginal)/3));
                             coordYPlus=(pixelCoordY+refHexHeightPixelsOriginal/2);
-                            uvCoordsArray[5]=new Vector2(coordXPlus/mapPixelsXOriginal,((float)mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
+                            uvCoordsArray[5]=new Vector2(coordXPlus/mapPixelsXOriginal,(mapPixelsYOriginal-coordYPlus)/mapPixelsYOriginal);
 
                             // MeshFilter.mesh returns a mesh instance owned by this object.
                             // Writing uv to it therefore re-textures only this hex, not the mesh
@@ -2198,11 +2198,11 @@ public class FHHexMap:HexMap
                 // mapHeight spans all 33 rows: 33 × 6.93 = 228.69. This is exactly the world x
                 // range the hexes cover, from 0 at the top edge of odd column, row 1 (centre
                 // 3.465) to 228.69 at the bottom edge of odd column, row 33 (centre 225.225).
-                float mapHeight=((float)maxRow-(float)firstRow+1)*refHexHeight;
+                float mapHeight=(maxRow-firstRow+1)*refHexHeight;
                 // mapWidth spans 59 columns at 6.0 each plus a third of a step: 59 × 6 + 2 = 356.
                 // This matches the world z range from −2, the left point of column 1 (centre 2),
                 // to 354, the right point of column 59 (centre 350).
-                float mapWidth=((float)lastColumn-(float)firstColumn+1)*(refHexBXOffset-refHexAXOffset)+((refHexBXOffset-refHexAXOffset))/3;
+                float mapWidth=(lastColumn-firstColumn+1)*(refHexBXOffset-refHexAXOffset)+((refHexBXOffset-refHexAXOffset))/3;
 
                 // Translate is relative and in world space, so the base lands on the map centre
                 // only if it starts at the origin. Without offsets, the target is (114.345, 0,
@@ -2266,8 +2266,8 @@ public class FHHexMap:HexMap
 
         // Column 31, row 16 gives (182, 107.415). Generate3DMap repeats this formula inline, so
         // any change here must be made there as well.
-        initCoordX=refHexAXOffset+((float)xdiff*(refHexBXOffset-refHexAXOffset));
-        initCoordY=refHexAYOffset+((float)ydiff*refHexHeight)+yOffset;
+        initCoordX=refHexAXOffset+(xdiff*(refHexBXOffset-refHexAXOffset));
+        initCoordY=refHexAYOffset+(ydiff*refHexHeight)+yOffset;
         // Shift from the reference corner to the hex centre: a third of the 6.0 column step (2)
         // and half the 6.93 row height (3.465).
         initCoordX+=(refHexBXOffset-refHexAXOffset)/3;

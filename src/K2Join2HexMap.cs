@@ -144,7 +144,7 @@ public class K2Join2HexMap : HexMap
                     else
                     {
                         // Set its position
-                        hexObj.transform.position = new Vector3(yTemp, ((float)theHexLoc.level) + 0.01f, zTemp);
+                        hexObj.transform.position = new Vector3(yTemp, (theHexLoc.level) + 0.01f, zTemp);
 
                         // Face it in the correct direction (this is a top view, not a side view)
                         hexObj.transform.Rotate(0f, 0f, 90.0f);

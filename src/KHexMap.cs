@@ -2266,61 +2266,61 @@ public class KHexMap: HexMap
                             // theOriginalX and theOriginalY locate the hex's left point in pixels
                             // measured from the image's top-left, with y growing downward.
                             theOriginalY = refHexAYPixelsOffsetOriginal +
-                                (differenceRow * (float)refHexHeightPixelsOriginal) +
+                                (differenceRow * refHexHeightPixelsOriginal) +
                                 theOriginalZOffset;
                             // Top most point.
                             newUV[3] = new Vector2(
                                 theOriginalX / mapPixelsXOriginal,
-                                ((float)mapPixelsYOriginal - theOriginalY) / (float)mapPixelsYOriginal);
+                                (mapPixelsYOriginal - theOriginalY) / mapPixelsYOriginal);
                             // Upper right point.
                             theU = theOriginalX +
-                                (((float)refHexBXPixelsOffsetOriginal - (float)refHexAXPixelsOffsetOriginal) * 2f / 3f);
+                                ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2f / 3f);
                             // Corner 0 is two thirds of a column pitch to the right on the same
                             // row, 111.9 * 2 / 3 = 74.6 pixels.
                             theV = theOriginalY;
                             newUV[0] = new Vector2(
                                 theU / mapPixelsXOriginal,
-                                ((float)mapPixelsYOriginal - theV) / (float)mapPixelsYOriginal);
+                                (mapPixelsYOriginal - theV) / mapPixelsYOriginal);
                             // Lower right point.
                             theU = theOriginalX +
-                                ((float)refHexBXPixelsOffsetOriginal - (float)refHexAXPixelsOffsetOriginal);
+                                (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal);
                             // Corners are stored in the order the hexagon mesh's six vertices use,
                             // not in angular order: index 3 is the anchor point and 0, 1, 2, 4, 5
                             // run around from it.
                             theV = theOriginalY +
-                                (float)refHexHeightPixelsOriginal / 2;
+                                refHexHeightPixelsOriginal / 2;
                             newUV[1] = new Vector2(
                                 theU / mapPixelsXOriginal,
-                                ((float)mapPixelsYOriginal - theV) / (float)mapPixelsYOriginal);
+                                (mapPixelsYOriginal - theV) / mapPixelsYOriginal);
                             // Bottom point.
                             theU = theOriginalX +
-                                (((float)refHexBXPixelsOffsetOriginal - (float)refHexAXPixelsOffsetOriginal) * 2f / 3f);
+                                ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2f / 3f);
                             // Corner 2 is a full hex height, 128.75 pixels, below the anchor.
                             theV = theOriginalY +
-                                (float)refHexHeightPixelsOriginal;
+                                refHexHeightPixelsOriginal;
                             newUV[2] = new Vector2(
                                 theU / mapPixelsXOriginal,
-                                ((float)mapPixelsYOriginal - theV) / (float)mapPixelsYOriginal);
+                                (mapPixelsYOriginal - theV) / mapPixelsYOriginal);
                             // Lower left point
                             theU = theOriginalX;
                             // Corner 4 shares the anchor's U one hex height lower, so the anchor
                             // and corner 4 form one vertical edge.
                             theV = theOriginalY +
-                                (float)refHexHeightPixelsOriginal;
+                                refHexHeightPixelsOriginal;
                             newUV[4] = new Vector2(
                                 theU / mapPixelsXOriginal,
-                                ((float)mapPixelsYOriginal - theV) / (float)mapPixelsYOriginal);
+                                (mapPixelsYOriginal - theV) / mapPixelsYOriginal);
                             // Upper left point
                             theU = theOriginalX -
-                                ((float)refHexBXPixelsOffsetOriginal - (float)refHexAXPixelsOffsetOriginal) / 3f;
+                                (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) / 3f;
                             // Corner 5 lies a third of a pitch (37.3 pixels) left of the anchor
                             // and halfway down. With corner 1 a full pitch to the right, the hex
                             // spans 4/3 of a column pitch in pixels.
                             theV = theOriginalY +
-                                (float)refHexHeightPixelsOriginal / 2;
+                                refHexHeightPixelsOriginal / 2;
                             newUV[5] = new Vector2(
                                 theU / mapPixelsXOriginal,
-                                ((float)mapPixelsYOriginal - theV) / (float)mapPixelsYOriginal);
+                                (mapPixelsYOriginal - theV) / mapPixelsYOriginal);
 
                             // Assign the U,V coordinates of the mesh.
                             Mesh theMesh = aHexagonObject.GetComponent<MeshFilter>().mesh;

@@ -2352,7 +2352,7 @@ public class W3NorthHexMap : HexMap
                                  // column and 128.8 pixels per row. For hex (30,16) the corner is
                                  // (3364, 2072).
                                  tempX = refHexAXPixelsOffsetOriginal + dX * (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal);
-                                 tempY2 = (float)refHexAYPixelsOffsetOriginal + dY * this.refHexHeightPixelsOriginal + tempY3;
+                                 tempY2 = refHexAYPixelsOffsetOriginal + dY * this.refHexHeightPixelsOriginal + tempY3;
 
                                  // Clockwise Start from the Top Left
                                  uv[3] = new Vector2(tempX / mapPixelsXOriginal,

@@ -2076,7 +2076,7 @@ public class W3SouthHexMap : HexMap
 
                 // The level selects the stack prefab. A level of 0, or one past the end of the
                 // list, throws instead of setting result.
-                GameObject newStackPrefab = (GameObject)UnityEngine.Object.Instantiate(((GameObject)theStackPrefabList[hexLoc.level - 1]));
+                GameObject newStackPrefab = UnityEngine.Object.Instantiate(((GameObject)theStackPrefabList[hexLoc.level - 1]));
                 if (newStackPrefab == null)
                 {
                     result = true;
@@ -2094,7 +2094,7 @@ public class W3SouthHexMap : HexMap
                 // create hex
                 if (!result)
                 {
-                    GameObject hexagonObject = (GameObject)UnityEngine.Object.Instantiate(theHexagonPrefab);
+                    GameObject hexagonObject = UnityEngine.Object.Instantiate(theHexagonPrefab);
                     if (hexagonObject == null)
                     {
                         result = true;
