@@ -1375,7 +1375,7 @@ public class CameraControl : MonoBehaviour
    {
       bool error = false;
       string sheetId = "";
-      string hexRowColStr = "";
+      string hexColRowStr = "";
       if (coordTextUIDoc != null)
       {
          VisualElement root = coordTextUIDoc.rootVisualElement;
@@ -1392,26 +1392,26 @@ public class CameraControl : MonoBehaviour
          TextField textField = root.Q("InputField") as TextField;
          if (textField != null)
          {
-            hexRowColStr = textField.text;
+            hexColRowStr = textField.text;
          }
       }
-      int hexRowCol = 0;
+      int hexColRow = 0;
       // NumberStyles.None accepts digits only, with no sign, spaces or separators, so negative
       // input fails here.
-      if (int.TryParse(hexRowColStr, NumberStyles.None, null, out hexRowCol))
+      if (int.TryParse(hexColRowStr, NumberStyles.None, null, out hexColRow))
       {
-         if (hexRowCol > 9999)
+         if (hexColRow > 9999)
          {
             error = true;
          }
          else
          {
-            // The number is read as row × 100 + col. For example, 1204 gives row 12 and col 4, and
-            // 7 gives row 0 and col 7. Values over 9999 are rejected because the row would need
+            // The number is read as col × 100 + row. For example, 1204 gives col 12 and row 4, and
+            // 7 gives col 0 and row 7. Values over 9999 are rejected because the col would need
             // more than two digits.
-            int col = hexRowCol % 100;
-            int row = hexRowCol / 100;
-            HexFaceInterface hexFaceIntf = mapObj.GetHexFaceInterface(sheetId, row, col);
+            int row = hexColRow % 100;
+            int col = hexColRow / 100;
+            HexFaceInterface hexFaceIntf = mapObj.GetHexFaceInterface(sheetId, col, row);
             if (hexFaceIntf == null)
             {
                error = true;
@@ -1503,7 +1503,7 @@ public class CameraControl : MonoBehaviour
    {
       bool error = false;
       string sheetId = "";
-      string hexRowColStr = "";
+      string hexColRowStr = "";
       if (coordTextUIDoc != null)
       {
          VisualElement root = coordTextUIDoc.rootVisualElement;
@@ -1518,21 +1518,21 @@ public class CameraControl : MonoBehaviour
          TextField textField = root.Q("InputField") as TextField;
          if (textField != null)
          {
-            hexRowColStr = textField.text;
+            hexColRowStr = textField.text;
          }
       }
-      int hexRowCol = 0;
-      if (int.TryParse(hexRowColStr, NumberStyles.None, null, out hexRowCol))
+      int hexColRow = 0;
+      if (int.TryParse(hexColRowStr, NumberStyles.None, null, out hexColRow))
       {
-         if (hexRowCol > 9999)
+         if (hexColRow > 9999)
          {
             error = true;
          }
          else
          {
-            int col = hexRowCol % 100;
-            int row = hexRowCol / 100;
-            HexFaceInterface hexFaceIntf = mapObj.GetHexFaceInterface(sheetId, row, col);
+            int row = hexColRow % 100;
+            int col = hexColRow / 100;
+            HexFaceInterface hexFaceIntf = mapObj.GetHexFaceInterface(sheetId, col, row);
             if (hexFaceIntf == null)
             {
                error = true;
