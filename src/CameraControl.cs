@@ -2105,7 +2105,7 @@ public class CameraControl : MonoBehaviour
                      error = DoLOSFromSrcToTgt(srcHexLoc, tgtHexLoc, checkCrest, ref tmpLOSHexLocChainList, ref tmpLOSHitInfoList, ref tmpLOSResult, ref tmpCrestBlocksLOS, ref tmpCrestDepth);
                      // A hex counts as blocked when the terrain result is not clear, or when a
                      // crest blocks an otherwise clear line.
-                     if (!error && tmpLOSResult != null && (tmpLOSResult.losStatus != 0 || tmpCrestBlocksLOS))
+                     if (!error && tmpLOSResult != null && (tmpLOSResult.losStatus != LOSAnalysisResult.losStatus_clear || tmpCrestBlocksLOS))
                      {
                         clearLOS = false;
                      }
@@ -2790,7 +2790,7 @@ public class CameraControl : MonoBehaviour
             string blockingReason = "No LOS path at hex " + tmpHexLoc.GetHexID();
             theLOSResult = LOSAnalysisResult.MakeBlockedLOSAnalysisResult(1, tmpHexLoc, blockingReason);
          }
-         if (theLOSResult == null || theLOSResult.losStatus != 1)
+         if (theLOSResult == null || theLOSResult.losStatus != LOSAnalysisResult.losStatus_blocked)
          {
             // Terrain is analysed only when CalcFaceTotal returned a non-zero position. Otherwise
             // theLOSResult stays as it was, possibly null.
@@ -2804,7 +2804,7 @@ public class CameraControl : MonoBehaviour
                   crestDepth = 0;
                   // Crest is only evaluated for a clear terrain result, and only when crest
                   // checking is on and the line slopes.
-                  if (theLOSResult.losStatus == 0)
+                  if (theLOSResult.losStatus == LOSAnalysisResult.losStatus_clear)
                   {
                      bool crestDirection = false;
                      if (checkCrest && LOSHitInfo.IsSlopedLOS(losHexLocChainList, false, false, null, null, out crestDirection))
@@ -2859,7 +2859,7 @@ public class CameraControl : MonoBehaviour
       }
       else
       {
-         if (tmpLOSResult.losStatus == 0)
+         if (tmpLOSResult.losStatus == LOSAnalysisResult.losStatus_clear)
          {
             SetLabelText(mainUIDoc, "LabelStatus", "LOS clear");
             // A crest block overrides the "LOS clear" text written just before.
@@ -2942,7 +2942,7 @@ public class CameraControl : MonoBehaviour
                }
                else
                {
-                  if (theLOSResult.losStatus != 0)
+                  if (theLOSResult.losStatus != LOSAnalysisResult.losStatus_clear)
                   {
                      if (theLOSResult.blockingHexLoc == hexLoc1 || theLOSResult.blockingHexLoc == hexLoc2)
                      {
