@@ -127,18 +127,18 @@ public class CCJoin2HexMap : HexMap
 				// are 6.0 units apart (refHexBXOffset minus refHexAXOffset).
 				int columnDif = curHexLoc.column - refHexAColumn;
 				int rowDif = curHexLoc.row - refHexARow;
-				float odjustForLevelHeight = 0;
+				float adjustForColumnParity = 0;
 				// Do some adjustment for pair columns versus odd columns,
 				// since some of the columns are drawn halfway, depending
 				// on which is the refHex.
 				if(curHexLoc.column % 2 == 0 && refHexAColumn % 2 == 1)
-					odjustForLevelHeight = refHexHeight / 2;
+					adjustForColumnParity = refHexHeight / 2;
 				else if(curHexLoc.column % 2 == 1 && refHexAColumn % 2 == 0)
-					odjustForLevelHeight = refHexHeight / 2 * -1;
+					adjustForColumnParity = refHexHeight / 2 * -1;
 				// For column 31: columnDif is 1, so coordX is 174 + 6 = 180, plus 2 from the
 				// third-column shift below, giving 182.
 				coordX = refHexAXOffset + (columnDif * (refHexBXOffset - refHexAXOffset));
-				coordZ = refHexAYOffset + (rowDif * (refHexHeight)) + odjustForLevelHeight;
+				coordZ = refHexAYOffset + (rowDif * (refHexHeight)) + adjustForColumnParity;
 				coordX += (refHexBXOffset - refHexAXOffset) / (float)3.0;
 				coordZ += refHexHeight / (float)2.0;
 				// Add map offset to X,Z.
@@ -200,17 +200,17 @@ public class CCJoin2HexMap : HexMap
 						{
 							float tempX, tempY;
 							float uvX, uvY;
-							float odjustForLevelHeightForUV = 0;
+							float adjustForColumnParityForUV = 0;
 							// Do some adjustment for pair columns versus odd columns,
 							// since some of the columns are drawn halfway, depending
 							// on which is the refHex.
 							if(curHexLoc.column % 2 == 0 && refHexAColumn % 2 == 1)
-								odjustForLevelHeightForUV = refHexHeightPixelsOriginal / 2;
+								adjustForColumnParityForUV = refHexHeightPixelsOriginal / 2;
 							else if(curHexLoc.column % 2 == 1 && refHexAColumn % 2 == 0)
-								odjustForLevelHeightForUV = refHexHeightPixelsOriginal / 2 * -1;
+								adjustForColumnParityForUV = refHexHeightPixelsOriginal / 2 * -1;
 							// Calculate the UV point based on location.
 							tempX = refHexAXPixelsOffsetOriginal + (columnDif * (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal));
-							tempY = refHexAYPixelsOffsetOriginal + (rowDif * (refHexHeightPixelsOriginal)) + odjustForLevelHeightForUV;
+							tempY = refHexAYPixelsOffsetOriginal + (rowDif * (refHexHeightPixelsOriginal)) + adjustForColumnParityForUV;
 							// Image rows count down from the top, while UV v counts up from the
 							// bottom, so Y is flipped as (mapPixelsYOriginal - y) /
 							// mapPixelsYOriginal. Each vertex goes to the mesh UV slot that
@@ -290,19 +290,19 @@ public class CCJoin2HexMap : HexMap
 		float tempX = 0, tempY = 0;
 		int columnDif = column - refHexAColumn;
 		int rowDif = row - refHexARow;
-		float odjustForLevelHeight = 0;
+		float adjustForColumnParity = 0;
 
 		// Columns whose parity differs from reference column 30 shift by half a hex height. Odd
 		// columns such as 31 move down by 3.465.
 		if(column % 2 == 0 && refHexAColumn % 2 == 1)
-			odjustForLevelHeight = refHexHeight / 2;
+			adjustForColumnParity = refHexHeight / 2;
 		else if(column % 2 == 1 && refHexAColumn % 2 == 0)
-			odjustForLevelHeight = refHexHeight / 2 * -1;
+			adjustForColumnParity = refHexHeight / 2 * -1;
 
 		tempX = refHexAXOffset + (columnDif * (refHexBXOffset - refHexAXOffset));
 		// since some of the columns are drawn halfway, depending
 		// on which is the refHex.
-		tempY = refHexAYOffset + (rowDif * (refHexHeight)) + odjustForLevelHeight;
+		tempY = refHexAYOffset + (rowDif * (refHexHeight)) + adjustForColumnParity;
 		tempX += (refHexBXOffset - refHexAXOffset) / (float)3.0;
 		tempY += refHexHeight / (float)2.0;
 		coordX = tempX;

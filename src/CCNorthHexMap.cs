@@ -1984,8 +1984,8 @@ public class CCNorthHexMap: HexMap
 				coordZ = 0.0f;
 				// The offsets are counted in whole hexes from reference hex A. For example, hex
 				// (31,16) gives column offset 1 and row offset 0.
-				int refHexColumnQuotient = currentHexLoc.column - refHexAColumn;
-				int refHexRowQuotient = currentHexLoc.row - refHexARow;
+				int refHexColumnDiff = currentHexLoc.column - refHexAColumn;
+				int refHexRowDiff = currentHexLoc.row - refHexARow;
 				
 				float coordZOffset = 0.0f;
 		        //This offset is due to odd columns displaced, lower (or higher) than even columns
@@ -1999,8 +1999,8 @@ public class CCNorthHexMap: HexMap
 		        }
 				
 				// For hex (31,16), coordX = 174 + 1 * 6 = 180.
-				coordX =  refHexAXOffset + refHexColumnQuotient * (refHexBXOffset - refHexAXOffset);
-				coordY =  refHexAYOffset + refHexRowQuotient * refHexHeight + coordZOffset;
+				coordX =  refHexAXOffset + refHexColumnDiff * (refHexBXOffset - refHexAXOffset);
+				coordY =  refHexAYOffset + refHexRowDiff * refHexHeight + coordZOffset;
 	
 				//Calculate centre of hex.
 				coordX += (refHexBXOffset - refHexAXOffset) / 3;
@@ -2072,26 +2072,26 @@ public class CCNorthHexMap: HexMap
 						{
 							float tempX = 0.0f;
 							float tempY = 0.0f;
-							float tempLastRowLigature = 0.0f;
-							float tempWidthLigature = 0.0f;
-							float tempHeightLigature = 0.0f;
+							float tempYOffset = 0.0f;
+							float tempVertexX = 0.0f;
+							float tempVertexY = 0.0f;
 							
 							//This offset is due to odd columns displaced, lower (or higher) than even columns
 							if ( (currentHexLoc.column % 2 == 0)&&(refHexAColumn % 2 == 1) )
 							{
 								// This is the same half-row parity shift as the world coordinates,
 								// but in pixels (128.75 / 2).
-								tempLastRowLigature = refHexHeightPixelsOriginal / 2;
+								tempYOffset = refHexHeightPixelsOriginal / 2;
 							}
 							else if ( (currentHexLoc.column % 2 == 1)&&(refHexAColumn % 2 == 0) )
 							{
-								tempLastRowLigature = refHexHeightPixelsOriginal / 2 * -1;
+								tempYOffset = refHexHeightPixelsOriginal / 2 * -1;
 							}
 							
 							// Pixel position of the hex's left corner on the original map image.
 							// For hex (30,16) this is (3363, 2072).
-							tempX =  refHexAXPixelsOffsetOriginal + refHexColumnQuotient * (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal);
-							tempY =  refHexAYPixelsOffsetOriginal + refHexRowQuotient * refHexHeightPixelsOriginal + tempLastRowLigature;
+							tempX =  refHexAXPixelsOffsetOriginal + refHexColumnDiff * (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal);
+							tempY =  refHexAYPixelsOffsetOriginal + refHexRowDiff * refHexHeightPixelsOriginal + tempYOffset;
 							
 							//Calculate each vertex of hexagon.
 							//Start with centre. RHS.
@@ -2099,29 +2099,29 @@ public class CCNorthHexMap: HexMap
 
 							
 							//Calculate Top RHS
-							tempWidthLigature = tempX + ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2 / 3);
-							tempHeightLigature = tempY;
-							hexUVArray[0] = new Vector2((tempWidthLigature / mapPixelsXOriginal), ((mapPixelsYOriginal - tempHeightLigature) / mapPixelsYOriginal));
+							tempVertexX = tempX + ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2 / 3);
+							tempVertexY = tempY;
+							hexUVArray[0] = new Vector2((tempVertexX / mapPixelsXOriginal), ((mapPixelsYOriginal - tempVertexY) / mapPixelsYOriginal));
 
 							//Calculate Right
-							tempWidthLigature = tempX + ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal));
-							tempHeightLigature = tempY + refHexHeightPixelsOriginal / 2;
-							hexUVArray[1] = new Vector2((tempWidthLigature / mapPixelsXOriginal), ((mapPixelsYOriginal - tempHeightLigature) / mapPixelsYOriginal));
+							tempVertexX = tempX + ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal));
+							tempVertexY = tempY + refHexHeightPixelsOriginal / 2;
+							hexUVArray[1] = new Vector2((tempVertexX / mapPixelsXOriginal), ((mapPixelsYOriginal - tempVertexY) / mapPixelsYOriginal));
 
 							//Calculate Bottom RHS
-							tempWidthLigature = tempX + ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2 / 3);
-							tempHeightLigature = tempY + (refHexHeightPixelsOriginal);
-							hexUVArray[2] = new Vector2((tempWidthLigature / mapPixelsXOriginal), ((mapPixelsYOriginal - tempHeightLigature) / mapPixelsYOriginal));
+							tempVertexX = tempX + ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2 / 3);
+							tempVertexY = tempY + (refHexHeightPixelsOriginal);
+							hexUVArray[2] = new Vector2((tempVertexX / mapPixelsXOriginal), ((mapPixelsYOriginal - tempVertexY) / mapPixelsYOriginal));
 
 							//Calculate Bottom LHS
-							tempWidthLigature = tempX;
-							tempHeightLigature = tempY + (refHexHeightPixelsOriginal);
-							hexUVArray[4] = new Vector2((tempWidthLigature / mapPixelsXOriginal), ((mapPixelsYOriginal - tempHeightLigature) / mapPixelsYOriginal));
+							tempVertexX = tempX;
+							tempVertexY = tempY + (refHexHeightPixelsOriginal);
+							hexUVArray[4] = new Vector2((tempVertexX / mapPixelsXOriginal), ((mapPixelsYOriginal - tempVertexY) / mapPixelsYOriginal));
 
 							//Calculate Left
-							tempWidthLigature = tempX - (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) / 3;
-							tempHeightLigature = tempY + refHexHeightPixelsOriginal / 2;
-							hexUVArray[5] = new Vector2((tempWidthLigature / mapPixelsXOriginal), ((mapPixelsYOriginal - tempHeightLigature) / mapPixelsYOriginal));
+							tempVertexX = tempX - (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) / 3;
+							tempVertexY = tempY + refHexHeightPixelsOriginal / 2;
+							hexUVArray[5] = new Vector2((tempVertexX / mapPixelsXOriginal), ((mapPixelsYOriginal - tempVertexY) / mapPixelsYOriginal));
 
 							// Assigning uv on .mesh changes this object's own mesh instance, so
 							// every hex can show a different patch of the texture.
@@ -2189,8 +2189,8 @@ public class CCNorthHexMap: HexMap
 		float tempX = 0.0f;
 		float tempY = 0.0f;
 
-		int refHexColumnQuotient = column - refHexAColumn;
-		int refHexRowQuotient = row - refHexARow;
+		int refHexColumnDiff = column - refHexAColumn;
+		int refHexRowDiff = row - refHexARow;
 		
 		float coordZOffset = 0.0f;
 		//This offset is due to odd columns displaced, lower (or higher) than even columns
@@ -2203,8 +2203,8 @@ public class CCNorthHexMap: HexMap
 			coordZOffset = refHexHeight / 2 * -1;
 		}
 		
-		tempX =  refHexAXOffset + refHexColumnQuotient * (refHexBXOffset - refHexAXOffset);
-		tempY =  refHexAYOffset + refHexRowQuotient * refHexHeight + coordZOffset;
+		tempX =  refHexAXOffset + refHexColumnDiff * (refHexBXOffset - refHexAXOffset);
+		tempY =  refHexAYOffset + refHexRowDiff * refHexHeight + coordZOffset;
 		
 		//Calculate centre of hex.
 		tempX += (refHexBXOffset - refHexAXOffset) / 3;
