@@ -1102,9 +1102,9 @@ public class CKHexMap : HexMap
 
                if (!flag)
                {
-                  GameObject attackHex = UnityEngine.Object.Instantiate(theHexagonPrefab);
+                  GameObject hexObject = UnityEngine.Object.Instantiate(theHexagonPrefab);
 
-                  if (attackHex == null)
+                  if (hexObject == null)
                   {
                      flag = true;
                   }
@@ -1114,16 +1114,16 @@ public class CKHexMap : HexMap
                      // lift keeps it from sharing a plane with a surface at exactly the level
                      // height, which would flicker. Any change to the level-to-height scale of the
                      // stack prefabs has to be matched here.
-                     attackHex.transform.position = new Vector3(theYPos, (hexLoc.level + 0.01f), theXPos);
+                     hexObject.transform.position = new Vector3(theYPos, (hexLoc.level + 0.01f), theXPos);
 
                      // each prefab is generated opened in the z+ direction - rotate it 90 degrees
-                     attackHex.transform.Rotate(0.0f, 0.0f, 90.0f);
+                     hexObject.transform.Rotate(0.0f, 0.0f, 90.0f);
 
                      // The hex location and its top face are linked both ways. The adjacency
                      // lookup later reaches a HexLocation through this face interface. A hex whose
                      // prefab lacks the component gets no link and will be missing from its
                      // neighbours' lists.
-                     HexFaceInterface hexFaceInterface = attackHex.GetComponent<HexFaceInterface>();
+                     HexFaceInterface hexFaceInterface = hexObject.GetComponent<HexFaceInterface>();
 
                      if (hexFaceInterface != null)
                      {
@@ -1215,7 +1215,7 @@ public class CKHexMap : HexMap
                         uvCoords[5] = new Vector2(thePixelCornerX / mapPixelsXOriginal, ((mapPixelsYOriginal - thePixelCornerY) / mapPixelsYOriginal));
 
                         // get the Mesh component of the hex we've just instantiated
-                        Mesh mesh = attackHex.GetComponent<MeshFilter>().mesh;
+                        Mesh mesh = hexObject.GetComponent<MeshFilter>().mesh;
 
                         if (mesh == null) flag = true;
                         else mesh.uv = uvCoords;

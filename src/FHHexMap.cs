@@ -2213,12 +2213,12 @@ public class FHHexMap:HexMap
                 float border=mapHeight+refHexHeight;
                 // The width here grows by two thirds of a step: 356 + 4 = 360. border, above it,
                 // is mapHeight plus one row height: 228.69 + 6.93 = 235.62.
-                float mapWidthReat=mapWidth+(((refHexBXOffset-refHexAXOffset)*2)/3);
+                float realMapWidth=mapWidth+(((refHexBXOffset-refHexAXOffset)*2)/3);
 
                 // Scale x follows the row extent and scale y the column extent, each times 50,
                 // giving (11781, 18000, 50) for this map. This is an absolute assignment, so
                 // unlike the Translate above it does not add up over repeated calls.
-                theBaseObject.transform.localScale=new Vector3(border*50,mapWidthReat*50,50);
+                theBaseObject.transform.localScale=new Vector3(border*50,realMapWidth*50,50);
             }
 
             if(!error && theMapPanelObject!=null)

@@ -89,17 +89,17 @@ public class K2Join2HexMap : HexMap
                 float zTemp = 0.0f, xTemp = 0.0f, yTemp = 0.0f;
                 int columnOffset = theHexLoc.column - this.refHexAColumn;
                 int rowOffset = theHexLoc.row - this.refHexARow;
-                float instattionZOffset = 0.0f;
+                float instantiationZOffset = 0.0f;
 
                 // Hex rows are 2 height off for alternate columns, so include that in the offset if needed.
                 // This map is the opposite of the others.
                 if ((theHexLoc.column % 2) == 0 && (this.refHexAColumn % 2) == 1)
                 {
-                    instattionZOffset = (this.refHexHeight / 2.0f);
+                    instantiationZOffset = (this.refHexHeight / 2.0f);
                 }
                 else if ((theHexLoc.column % 2) == 1 && (this.refHexAColumn % 2) == 0)
                 {
-                    instattionZOffset = (this.refHexHeight / 2.0f) * -1.0f;
+                    instantiationZOffset = (this.refHexHeight / 2.0f) * -1.0f;
                 }
 
                 // For column 9, row 1: 42 + 6 = 48 across, and 3.465 - 3.465 = 0 down, before
@@ -107,7 +107,7 @@ public class K2Join2HexMap : HexMap
                 zTemp = this.refHexAXOffset
                         + (columnOffset * (this.refHexBXOffset - this.refHexAXOffset));
                 yTemp = this.refHexAYOffset
-                        + (rowOffset * this.refHexHeight) + instattionZOffset;
+                        + (rowOffset * this.refHexHeight) + instantiationZOffset;
 
                 // Hex is 6 + 3 - 1 wide from side to side (1 for overlap)
                 // and 6.93 + 3.466 high. Move it to Center in for row (3?)
@@ -282,24 +282,24 @@ public class K2Join2HexMap : HexMap
         float xTemp = 0.0f, yTemp = 0.0f;
         int columnOffset = column - this.refHexAColumn;
         int rowOffset = row - this.refHexARow;
-        float instattionZOffset = 0.0f;
+        float instantiationZOffset = 0.0f;
 
         // Hex rows are 2 height off for alternate columns, so include that in the offset if needed.
         // This map is the opposite of the others.
         if ((column % 2) == 0 && (this.refHexAColumn % 2) == 1)
         {
-            instattionZOffset = (this.refHexHeight / 2.0f);
+            instantiationZOffset = (this.refHexHeight / 2.0f);
         }
         else if ((column % 2) == 1 && (this.refHexAColumn % 2) == 0)
         {
-            instattionZOffset = (this.refHexHeight / 2.0f) * -1.0f;
+            instantiationZOffset = (this.refHexHeight / 2.0f) * -1.0f;
         }
 
         // Compute the height and width of the hex
         xTemp = this.refHexAXOffset
                 + (columnOffset * (this.refHexBXOffset - this.refHexAXOffset));
         yTemp = this.refHexAYOffset
-                + (rowOffset * this.refHexHeight) + instattionZOffset;
+                + (rowOffset * this.refHexHeight) + instantiationZOffset;
 
         // Hex is 6 + 3 - 1 wide from side to side (1 for overlap)
         // and 6.93 + 3.466 high. Move it to Center in for row (3?)

@@ -131,16 +131,16 @@ public class K2JoinHexMap : HexMap
                 float  zTemp = 0.0f, xTemp = 0.0f, yTemp = 0.0f;
                 int columnOffset = theHexLoc.column - this.refHexAColumn;
                 int rowOffset = theHexLoc.row - this.refHexARow;
-                float instattionZOffset = 0.0f;
+                float instantiationZOffset = 0.0f;
 
                 // Hex rows are 2 height off for alternate columns, so include that in the offset if needed.
                 if ((theHexLoc.column % 2) == 0 && (this.refHexAColumn % 2) == 1)
                 {
-                    instattionZOffset = (this.refHexHeight / 2.0f) * -1.0f;
+                    instantiationZOffset = (this.refHexHeight / 2.0f) * -1.0f;
                 }
                 else if ((theHexLoc.column % 2) == 1 && (this.refHexAColumn % 2) == 0)
                 {
-                    instattionZOffset = this.refHexHeight / 2.0f;
+                    instantiationZOffset = this.refHexHeight / 2.0f;
                 }
 
                 // Example for column 1, row 26 of an odd column: 108 + (-18 * 6) = 0 across, and
@@ -148,7 +148,7 @@ public class K2JoinHexMap : HexMap
                 zTemp = this.refHexAXOffset 
                         + (columnOffset * (this.refHexBXOffset - this.refHexAXOffset));
                 yTemp = this.refHexAYOffset
-                        + (rowOffset * this.refHexHeight) + instattionZOffset;
+                        + (rowOffset * this.refHexHeight) + instantiationZOffset;
 
                 // Hex is 6 + 3 - 1 wide from side to side (1 for overlap)
                 // and 6.93 + 3.466 high. Move it to Center in for row (3?)
@@ -327,23 +327,23 @@ public class K2JoinHexMap : HexMap
         float xTemp = 0.0f, yTemp = 0.0f;
         int columnOffset = column - this.refHexAColumn;
         int rowOffset = row - this.refHexARow;
-        float instattionZOffset = 0.0f;
+        float instantiationZOffset = 0.0f;
 
         // Hex rows are 2 height off for alternate columns, so include that in the offset if needed.
         if ((column % 2) == 0 && (this.refHexAColumn % 2) == 1)
         {
-            instattionZOffset = (this.refHexHeight / 2.0f) * -1.0f;
+            instantiationZOffset = (this.refHexHeight / 2.0f) * -1.0f;
         }
         else if ((column % 2) == 1 && (this.refHexAColumn % 2) == 0)
         {
-            instattionZOffset = this.refHexHeight / 2.0f;
+            instantiationZOffset = this.refHexHeight / 2.0f;
         }
 
         // Compute the height and width of the hex
         xTemp = this.refHexAXOffset
                 + (columnOffset * (this.refHexBXOffset - this.refHexAXOffset));
         yTemp = this.refHexAYOffset
-                + (rowOffset * this.refHexHeight) + instattionZOffset;
+                + (rowOffset * this.refHexHeight) + instantiationZOffset;
 
         // Hex is 6 + 3 - 1 wide from side to side (1 for overlap)
         // and 6.93 + 3.466 high. Move it to Center in for row (3?)

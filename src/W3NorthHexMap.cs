@@ -2578,45 +2578,45 @@ public class W3NorthHexMap : HexMap
     /// </summary>
     public override bool GenerateRidges(MultiSheetHexMap theMultiSheetHexMap)
     {
-        bool didOK = false;
+        bool error = false;
 
         // Each intermediate result is overwritten. The value returned is the result of the final
         // call below.
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 5, 17, 2, 10);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 25, 19, 3, 7);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 26, 1, 2, 7);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 26, 1, 3, 7);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 29, 21, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 30, 25, 3, 8);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 33, 14, 1, 7);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 33, 24, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 35, 11, 3, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 37, 10, 3, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 37, 11, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 37, 22, 2, 7);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 38, 3, 3, 4);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 38, 10, 3, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 39, 8, 2, 5);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 39, 23, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 40, 1, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 42, 5, 2, 5);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 43, 25, 2, 7);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 44, 25, 1, 7);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 45, 7, 3, 4);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 47, 13, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 48, 3, 3, 5);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 48, 33, 3, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 49, 23, 3, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 50, 16, 3, 5);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 51, 3, 1, 5);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 51, 13, 1, 5);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 51, 19, 3, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 52, 19, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 52, 26, 3, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 52, 32, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 53, 15, 2, 5);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 55, 17, 2, 6);
-        didOK = theMultiSheetHexMap.MakeHexFaceRidge(id, 55, 23, 3, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 5, 17, 2, 10);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 25, 19, 3, 7);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 26, 1, 2, 7);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 26, 1, 3, 7);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 29, 21, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 30, 25, 3, 8);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 33, 14, 1, 7);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 33, 24, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 35, 11, 3, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 37, 10, 3, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 37, 11, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 37, 22, 2, 7);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 38, 3, 3, 4);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 38, 10, 3, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 39, 8, 2, 5);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 39, 23, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 40, 1, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 42, 5, 2, 5);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 43, 25, 2, 7);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 44, 25, 1, 7);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 45, 7, 3, 4);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 47, 13, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 48, 3, 3, 5);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 48, 33, 3, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 49, 23, 3, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 50, 16, 3, 5);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 51, 3, 1, 5);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 51, 13, 1, 5);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 51, 19, 3, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 52, 19, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 52, 26, 3, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 52, 32, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 53, 15, 2, 5);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 55, 17, 2, 6);
+        error = theMultiSheetHexMap.MakeHexFaceRidge(id, 55, 23, 3, 6);
         return theMultiSheetHexMap.MakeHexFaceRidge(id, 58, 28, 2, 4);
     }
 }
