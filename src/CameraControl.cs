@@ -2788,7 +2788,7 @@ public class CameraControl : MonoBehaviour
          {
             HexLocation tmpHexLoc = (HexLocation)losHexLocChainList[losHexLocChainList.Count - 1];
             string blockingReason = "No LOS path at hex " + tmpHexLoc.GetHexID();
-            theLOSResult = LOSAnalysisResult.MakeBlockedLOSAnalysisResult(1, tmpHexLoc, blockingReason);
+            theLOSResult = LOSAnalysisResult.MakeBlockedLOSAnalysisResult(LOSAnalysisResult.losStatus_blocked, tmpHexLoc, blockingReason);
          }
          if (theLOSResult == null || theLOSResult.losStatus != LOSAnalysisResult.losStatus_blocked)
          {
